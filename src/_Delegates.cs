@@ -20,7 +20,7 @@ namespace Algorithms
     internal delegate void NodeSubsetAction<TNode, TSubset>(TNode node, TSubset subset);
 
     [DebuggerDisplay("<generated method>", Type = "<generated method>")]
-    internal delegate TResult Selector<TSource, TResult>(TSource s);
+    internal delegate TResult Selector<TSource, TResult>(TSource source);
 
     [DebuggerDisplay("<generated method>", Type = "<generated method>")]
     internal delegate TResult InputTransform<TInput, TResult>(TInput input);
